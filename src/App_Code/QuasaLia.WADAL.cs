@@ -18,7 +18,7 @@ namespace QuasaLia.WADAL.Users
     {
         public DataSet GetList(string strWhere) => GetList(-1, strWhere, "rowid");
 
-        public DataSet GetList(int Top, string strWhere, string filedOrder) => DbHelper.Query("select * from Users where " + (strWhere == "" ? "1" : strWhere) + " order by " + filedOrder + " limit " + Top);
+        public DataSet GetList(int Top, string strWhere, string fieldOrder) => DbHelper.Query("select * from Users where " + (strWhere == "" ? "1" : strWhere) + " order by " + fieldOrder + " limit " + Top);
     }
 }
 
